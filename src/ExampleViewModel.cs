@@ -26,6 +26,13 @@ namespace RadTabControlDisplayInnerLayout
         }
     }
 
+    public class MyObject
+    {
+        public string Title { get; set; }
+        public string Content { get; set; }
+        public bool PastYear { get; set; }
+    }
+
     public class BoolToVisibilityConverter : IValueConverter
     {
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
