@@ -12,7 +12,7 @@ namespace RadTabControlDisplayInnerLayout
             List<MyObject> items = new ExampleViewModel().MyObjects.ToList();
 
             Assert.Equal(6, items.Count);
-            for (int i = 0; i < 6; i++)
+            for (int i = 0; i < items.Count; i++)
             {
                 Assert.Equal("Title " + (i + 1), items[i].Title);
                 Assert.Equal("Sample " + (i + 1), items[i].Content);
